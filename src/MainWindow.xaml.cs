@@ -30,6 +30,7 @@ namespace FilterFieldEditorsDontShow
             this.playersGrid.Columns.Add(new GridViewDataColumn { DataMemberBinding = new Binding("Number"), FilteringControl = new CustomFilteringControl() });
             this.playersGrid.Columns.Add(new GridViewDataColumn { DataMemberBinding = new Binding("Position"), FilteringControl = new CustomFilteringControl() });
             this.playersGrid.Columns.Add(new GridViewDataColumn { DataMemberBinding = new Binding("Country"), FilteringControl = new CustomFilteringControl() });
+            this.playersGrid.ItemsSource = Player.GetPlayers();
         }
     }
 }
