@@ -12,7 +12,6 @@ using Telerik.Windows.Data;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 using Telerik.Windows.Controls.Data;
-using Telerik.Windows.Data;
 
 namespace FilterFieldEditorsDontShow
 {
